@@ -1,0 +1,29 @@
+using UnityEngine;
+using UnityEngine.UI;
+
+[System.Serializable]
+public class timer:MonoBehaviour{
+	private Text text;
+	public int timeminute;
+	public int timesecond;
+	private float privatetime = 0;
+
+	public void Awake(){
+		text= GetComponent (typeof(Text)) as Text;
+	}
+
+	public void Update(){
+		// Written before this frame's tick, so the shown time trails the count by one frame.
+		text.text = timeminute + ":" + timesecond;
+		privatetime = privatetime + Time.deltaTime ;
+		if(privatetime >= 1){
+			timesecond = timesecond + 1;
+			privatetime = 0;
+		}
+		if(timesecond >= 60){
+			timeminute = timeminute + 1;
+			timesecond = 0;
+		}
+	}
+
+}

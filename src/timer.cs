@@ -13,8 +13,6 @@ public class timer:MonoBehaviour{
 	}
 
 	public void Update(){
-		// Written before this frame's tick, so the shown time trails the count by one frame.
-		text.text = timeminute + ":" + timesecond;
 		privatetime = privatetime + Time.deltaTime ;
 		if(privatetime >= 1){
 			timesecond = timesecond + 1;
@@ -24,6 +22,7 @@ public class timer:MonoBehaviour{
 			timeminute = timeminute + 1;
 			timesecond = 0;
 		}
+		text.text = timeminute + ":" + timesecond;
 	}
 
 }

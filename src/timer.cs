@@ -16,7 +16,7 @@ public class timer:MonoBehaviour{
 		privatetime = privatetime + Time.deltaTime ;
 		if(privatetime >= 1){
 			timesecond = timesecond + 1;
-			privatetime = 0;
+			privatetime = privatetime - 1;
 		}
 		if(timesecond >= 60){
 			timeminute = timeminute + 1;

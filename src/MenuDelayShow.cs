@@ -1,6 +1,5 @@
 using System;
 using UnityEngine;
-using UnityEngine.SocialPlatforms;
 
 [System.Serializable]
 public class MenuDelayShow:MonoBehaviour{

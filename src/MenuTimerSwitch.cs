@@ -1,6 +1,5 @@
 using UnityEngine;
 using System;
-using UnityEngine.SocialPlatforms;
 
 [System.Serializable]
 public class MenuTimerSwitch:MonoBehaviour{

@@ -35,5 +35,3 @@ namespace UnityEngine.UI {
 		public string text;
 	}
 }
-
-namespace UnityEngine.SocialPlatforms {}
